@@ -46,7 +46,7 @@ namespace GarreRix.Api.Request
 
         public String GetApiName()
         {
-            return "garrerix.item.update";
+            return "garrerix.item.sku.update";
         }
 
         public string GetApiMethod()

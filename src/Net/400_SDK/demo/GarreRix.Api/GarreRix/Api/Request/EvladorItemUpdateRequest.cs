@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using EBiz.Api.Util;
 using GarreRix.Api.Domain;
 using GarreRix.Api.Response;
 
@@ -9,7 +10,7 @@ namespace GarreRix.Api.Request
 	/// <summary>
     /// EvladorItemUpdateRequest
 	/// </summary>
-	public class EvladorItemUpdateRequest : IYzRequest<EvladorItemUpdateResponse>
+	public class EvladorItemUpdateRequest : IYzUploadRequest<EvladorItemUpdateResponse>
 	{
         /// <summary>
         /// 商品满减送活动标签，标注参与的商品的满减送活动id，多个以逗号分隔，最多10个。
@@ -250,8 +251,6 @@ namespace GarreRix.Api.Request
              
             parameters.Add("is_used", is_used);
              
-            parameters.Add("images", images);
-             
             parameters.Add("image_ids", image_ids);
              
             parameters.Add("holidays_available", holidays_available);
@@ -278,6 +277,19 @@ namespace GarreRix.Api.Request
             
             parameters.AddAll(this.otherParameters);
             
+            return parameters;
+        }
+
+        public IDictionary<string, FileItem> GetFileParameters()
+        {
+            IDictionary<string, FileItem> parameters = new Dictionary<string, FileItem>();
+            if (images != null)
+            {
+                for (int i = 0; i < images.Count; i++)
+                {
+                    parameters.Add("images[" + i + "]", new FileItem("image" + i, images[i]));
+                }
+            }
             return parameters;
         }
 
