@@ -45,38 +45,11 @@ namespace GarreRix.Api
             txtParams.Add("timestamp", timestamp);
             txtParams.Add("session", session);
 
-            IYzUploadRequest<T> uploadRequest = request as IYzUploadRequest<T>;
-            IDictionary<string, FileItem> fileParams = uploadRequest == null ? null : uploadRequest.GetFileParameters();
-
-            HttpRequestMessage message;
-            if (fileParams != null && fileParams.Count > 0)
-            {
-                MultipartFormDataContent content = new MultipartFormDataContent();
-                foreach (KeyValuePair<string, string> kvp in txtParams)
-                {
-                    content.Add(new StringContent(kvp.Value), kvp.Key);
-                }
-                foreach (KeyValuePair<string, FileItem> kvp in fileParams)
-                {
-                    content.Add(new ByteArrayContent(kvp.Value.GetContent()), kvp.Key, kvp.Value.GetFileName());
-                }
-                message = new HttpRequestMessage(HttpMethod.Post, this.serverUrl) { Content = content };
-            }
-            else if ("get".Equals(request.GetApiMethod(), StringComparison.OrdinalIgnoreCase))
-            {
-                string query = new FormUrlEncodedContent(txtParams).ReadAsStringAsync().Result;
-                message = new HttpRequestMessage(HttpMethod.Get, this.serverUrl + "?" + query);
-            }
-            else
-            {
-                message = new HttpRequestMessage(HttpMethod.Post, this.serverUrl) { Content = new FormUrlEncodedContent(txtParams) };
-            }
-
             string body;
             T rsp;
             try
             {
-                using (HttpResponseMessage response = httpClient.Send(message))
+                using (HttpResponseMessage response = httpClient.Send(CreateMessage(request, txtParams)))
                 using (StreamReader reader = new StreamReader(response.Content.ReadAsStream()))
                 {
                     body = reader.ReadToEnd();
@@ -95,6 +68,35 @@ namespace GarreRix.Api
                 this.Logger.Error(request.GetApiName() + " error " + rsp.ErrCode + ": " + rsp.ErrMsg);
             }
             return rsp;
+        }
+
+        /// <summary>
+        /// GET with a query string, or a POST form; a multipart POST when the request uploads files.
+        /// </summary>
+        private HttpRequestMessage CreateMessage<T>(IYzRequest<T> request, YzDictionary txtParams) where T : YzResponse
+        {
+            IYzUploadRequest<T> uploadRequest = request as IYzUploadRequest<T>;
+            IDictionary<string, FileItem> fileParams = uploadRequest == null ? null : uploadRequest.GetFileParameters();
+
+            if (fileParams != null && fileParams.Count > 0)
+            {
+                MultipartFormDataContent content = new MultipartFormDataContent();
+                foreach (KeyValuePair<string, string> kvp in txtParams)
+                {
+                    content.Add(new StringContent(kvp.Value), kvp.Key);
+                }
+                foreach (KeyValuePair<string, FileItem> kvp in fileParams)
+                {
+                    content.Add(new ByteArrayContent(kvp.Value.GetContent()), kvp.Key, kvp.Value.GetFileName());
+                }
+                return new HttpRequestMessage(HttpMethod.Post, this.serverUrl) { Content = content };
+            }
+            if ("get".Equals(request.GetApiMethod(), StringComparison.OrdinalIgnoreCase))
+            {
+                string query = new FormUrlEncodedContent(txtParams).ReadAsStringAsync().Result;
+                return new HttpRequestMessage(HttpMethod.Get, this.serverUrl + "?" + query);
+            }
+            return new HttpRequestMessage(HttpMethod.Post, this.serverUrl) { Content = new FormUrlEncodedContent(txtParams) };
         }
     }
 }
