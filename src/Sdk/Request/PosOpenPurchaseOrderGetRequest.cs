@@ -49,6 +49,7 @@ namespace GarreRix.Api.Request
             YzDictionary parameters = new YzDictionary();
             parameters.Add("retail_source", this.retail_source);
             parameters.Add("purchase_order_no", this.purchase_order_no);
+            parameters.Add("admin_id", this.admin_id);
 
             parameters.AddAll(this.otherParameters);
             return parameters;

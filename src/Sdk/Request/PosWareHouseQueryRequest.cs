@@ -15,7 +15,7 @@ namespace GarreRix.Api.Request
         /// <summary>
         /// 查询仓库id(多个仓库ID逗号分割)
         /// </summary>
-        public Nullable<long> warehouse_ids { get; set; }
+        public String warehouse_ids { get; set; }
 
         /// <summary>
         /// 应用接入来源
