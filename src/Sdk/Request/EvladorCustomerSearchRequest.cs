@@ -36,7 +36,7 @@ namespace GarreRix.Api.Request
         /// </summary>
         public Nullable<int> page_size { get; set; }
 
-        #region IApiRequest Members
+        #region IYzRequest Members
         public string GetVersion()
         {
             return "3.1.0";

@@ -187,7 +187,7 @@ namespace GarreRix.Api.Request
         /// </summary>
         public Nullable<int> auto_listing_time { get; set; }
 
-        #region IApiRequest Members
+        #region IYzRequest Members
         public string GetVersion()
         {
             return "3.0.0";

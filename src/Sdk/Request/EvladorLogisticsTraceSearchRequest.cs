@@ -15,7 +15,7 @@ namespace GarreRix.Api.Request
         /// </summary>
         public string tid { get; set; }
 
-        #region IApiRequest Members
+        #region IYzRequest Members
         public string GetVersion()
         {
             return "3.0.0";

@@ -31,7 +31,7 @@ namespace GarreRix.Api.Request
         /// </summary>
         public string fields { get; set; }
 
-        #region IApiRequest Members
+        #region IYzRequest Members
         public string GetVersion()
         {
             return "3.0.0";

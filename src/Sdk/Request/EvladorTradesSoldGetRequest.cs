@@ -101,7 +101,7 @@ namespace GarreRix.Api.Request
         /// </summary>
         public string buy_way { get; set; }
 
-        #region IApiRequest Members
+        #region IYzRequest Members
         public string GetVersion()
         {
             return "3.0.0";
